@@ -527,6 +527,8 @@ namespace Setup_DigitDoNS
                     // Click handlers are what enable it.
                     if (!LicCkbxTrial.Checked && !LicCkbxActivated.Checked)
                         btnNext.Enabled = false;
+                    else
+                        btnNext.Enabled = true;
                     break;
 
                 case "LicPanel":
