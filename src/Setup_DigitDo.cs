@@ -208,16 +208,17 @@ namespace Setup_DigitDoNS
 
         /// <summary>
         /// The program goes under ApplicationData and the uninstaller under Personal, both for the
-        /// current user only.
+        /// current user only. Returns true only if both were written.
         /// </summary>
-        private void Install()
+        private bool Install()
         {
+            bool result = false;
             try
             {
                 //  C:\\AppFolder\\
-                Cur_WriteAppExeFileToDisk(pathDD_ExeDirÇ, pathAppExeÇ, appNameÇ);
+                result = Cur_WriteAppExeFileToDisk(pathDD_ExeDirÇ, pathAppExeÇ, appNameÇ);
                 // C:\\Documents and Settings\\...\\User\\DigitDo_Data\\UnInstall_DigitDo.exe
-                Cur_WriteAppExeFileToDisk(pathCU_DDDataDirÇ, pathCU_DDDataDirÇ + "\\UnInstall_DigitDo.exe", "UnInstall_DigitDo");
+                result = Cur_WriteAppExeFileToDisk(pathCU_DDDataDirÇ, pathCU_DDDataDirÇ + "\\UnInstall_DigitDo.exe", "UnInstall_DigitDo") && result;
 
                 // Shortcuts are made only if the program exe exists after extraction. A missing
                 // resource or failed write therefore leaves no shortcut pointing at nothing.
@@ -233,6 +234,7 @@ namespace Setup_DigitDoNS
                 System.Windows.Forms.MessageBox.Show(caption + nwln + messageText, caption,
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
             }
+            return result;
         }//eofx
 
         /// <summary>
@@ -255,14 +257,15 @@ namespace Setup_DigitDoNS
                 object obj = AppResources.ResourceManager.GetObject(resourceNameA);
                 if (obj != null)
                 {
-                    FileStream fs = new FileStream(pathExeFileA, FileMode.Create);
-
-                    Byte[] fileArray = (Byte[])AppResources.ResourceManager.GetObject(resourceNameA);
-                    foreach (byte bt in fileArray)
+                    using (FileStream fs = new FileStream(pathExeFileA, FileMode.Create))
                     {
-                        fs.WriteByte(bt);
+                        Byte[] fileArray = (Byte[])AppResources.ResourceManager.GetObject(resourceNameA);
+                        foreach (byte bt in fileArray)
+                        {
+                            fs.WriteByte(bt);
+                        }
                     }
-                    fs.Close();
+                    result = true;
                 } 
             }
             catch (Exception ex)
@@ -426,10 +429,17 @@ namespace Setup_DigitDoNS
 
             // The buttons are hidden before Install runs, so the user cannot go back or cancel
             // part way through. Install runs even if the progress step threw.
-            Install();
-
-            // SelectPanel for FinPanel turns off the ControlBox and shows only Finished.
-            SelectPanel("FinPanel");
+            if (Install())
+            {
+                // SelectPanel for FinPanel turns off the ControlBox and shows only Finished.
+                SelectPanel("FinPanel");
+            }
+            else
+            {
+                // A program that was not written keeps the Install page, to try again or cancel.
+                SelectPanel("InsPanel");
+                btnInstall.Enabled = true;
+            }
         }
 
         void btnFinished_Click(object sender, System.EventArgs e)
@@ -524,7 +534,7 @@ namespace Setup_DigitDoNS
                     btnBack.Visible = true;
                     btnNext.Visible = true;
                     // Next stays disabled until one licence type is chosen. The licence checkbox
-                    // Click handlers are what enable it.
+                    // Click handlers enable it, and it stays enabled on coming back to the page.
                     if (!LicCkbxTrial.Checked && !LicCkbxActivated.Checked)
                         btnNext.Enabled = false;
                     else
@@ -621,26 +631,15 @@ namespace Setup_DigitDoNS
         {
             bool result = false;
             FileVersionInfo fvi;
-            string existVer;
             if (File.Exists(exePathA))
             {
 
                 fvi = System.Diagnostics.FileVersionInfo.GetVersionInfo(exePathA);
 
                 int majPart = fvi.ProductMajorPart;
-                // The version is rebuilt as "major.minor" followed by only the first digit of the
-                // build part. For example, product version 1.2.345 gives "1.2" + "3" = "1.23",
-                // which parses to 1.23. An int's ToString always has at least one character, so
-                // [0] is safe even when the build part is 0.
-                existVer = majPart.ToString() + "." + fvi.ProductMinorPart.ToString() + fvi.ProductBuildPart.ToString()[0].ToString();
-                double existingVersion = 0d;
-                if (OKDouble(existVer))
-                {
-                    existingVersion = Convert.ToDouble(existVer);
-                }
-
-                // If the string did not parse, existingVersion stays 0, so the prompt never
-                // appears and setup goes on as if no copy were installed.
+                // The version is compared part by part as major.minor.build, so 1.10 is newer
+                // than 1.2, and no culture's decimal separator is involved.
+                Version existingVersion = new Version(majPart, fvi.ProductMinorPart, fvi.ProductBuildPart);
                 if (DD_ProductVersionÇ < existingVersion)
                 {
                     string mesg = "The version of DigiDo that is currently installed on your computer" + nwln +
@@ -721,10 +720,10 @@ namespace Setup_DigitDoNS
 
         #region STATIC METHODS PREPEND INIT
         /// <summary>
-        /// This is the version this setup carries. It is compared against the number built from the
-        /// installed exe, so it must follow the same "major.minor+buildDigit" form.
+        /// This is the version this setup carries. It is compared with the installed exe's product
+        /// version as major.minor.build.
         /// </summary>
-        private static double DD_ProductVersionÇ = 1.2;
+        private static Version DD_ProductVersionÇ = new Version(1, 2, 0);
         // path to app files 
         public static string pathCU_DDDataDirÇ = System.Environment.GetFolderPath(
             System.Environment.SpecialFolder.Personal) + "\\DigitDo_Data";

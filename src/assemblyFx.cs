@@ -57,13 +57,14 @@ namespace Setup_DigitDoNS {
 		}
 
 		public static XmlDocument GetEmbeddedXml(Type type, string fileName) {
-			Stream embeddedFileStream = GetEmbeddedFile_3(type, fileName);
-			XmlTextReader embeddedXmlIn = new XmlTextReader(embeddedFileStream);
-			// No resolver, so external DTDs and entities are never fetched while loading.
-			embeddedXmlIn.XmlResolver = null;
-			XmlDocument embeddedXmlDocF = new XmlDocument();
-			embeddedXmlDocF.Load(embeddedXmlIn);
-			return embeddedXmlDocF;
+			using (Stream embeddedFileStream = GetEmbeddedFile_3(type, fileName))
+			using (XmlTextReader embeddedXmlIn = new XmlTextReader(embeddedFileStream)) {
+				// No resolver, so external DTDs and entities are never fetched while loading.
+				embeddedXmlIn.XmlResolver = null;
+				XmlDocument embeddedXmlDocF = new XmlDocument();
+				embeddedXmlDocF.Load(embeddedXmlIn);
+				return embeddedXmlDocF;
+			}
 		}
 	}
 }

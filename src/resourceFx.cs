@@ -32,16 +32,16 @@ namespace Setup_DigitDoNS {
 		}
 
 		private void ExtractToFile(Type type, string filename, string resourceName) {
-			Stream os = type.Assembly.GetManifestResourceStream(resourceName);
-			Stream outstream = new FileStream(filename, FileMode.Create, FileAccess.Write);
-			byte[] content = new byte[4096];
-			int amount = 0;
-			// Read returns 0 only at end of stream, so each pass writes just the bytes actually
-			// read, up to 4096.
-			while (0 < (amount = os.Read(content, 0, content.Length))) {
-				outstream.Write(content, 0, amount);
+			using (Stream os = type.Assembly.GetManifestResourceStream(resourceName))
+			using (Stream outstream = new FileStream(filename, FileMode.Create, FileAccess.Write)) {
+				byte[] content = new byte[4096];
+				int amount = 0;
+				// Read returns 0 only at end of stream, so each pass writes just the bytes actually
+				// read, up to 4096.
+				while (0 < (amount = os.Read(content, 0, content.Length))) {
+					outstream.Write(content, 0, amount);
+				}
 			}
-			outstream.Close();
 		}
 
 		public static string GetNamedResourcesAsDisplayStr(Assembly assemblyA) {
@@ -66,14 +66,13 @@ namespace Setup_DigitDoNS {
 					// current working directory under its full dotted name.
 					string outDir = resourceName;
 					System.IO.FileInfo ut = new System.IO.FileInfo(outDir);
-					FileStream oStrM = ut.Create();
-					Stream strem = assembly.GetManifestResourceStream(resourceName);
-					byte[] b = new byte[4096];
-					int count;
-					while ((count = strem.Read(b, 0, 4096)) > 0)
-						oStrM.Write(b, 0, count);
-					oStrM.Close();
-					strem.Close();
+					using (FileStream oStrM = ut.Create())
+					using (Stream strem = assembly.GetManifestResourceStream(resourceName)) {
+						byte[] b = new byte[4096];
+						int count;
+						while ((count = strem.Read(b, 0, 4096)) > 0)
+							oStrM.Write(b, 0, count);
+					}
 				}
 			}
 		}

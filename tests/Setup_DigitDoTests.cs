@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -242,10 +243,25 @@ namespace Setup_DigitDoTests
             Assert.Equal(asked, Answer(DialogResult.Cancel, Start));
             Assert.True(form.IsDisposed);
 
-            // The stand-in DigitDo that this setup carries is version 1.0.
-            File.WriteAllBytes(Setup_DigitDo.pathAppExeÇ, (byte[])AppResources.ResourceManager.GetObject("DigitDo"));
+            // This test assembly is version 1.10.0: its minor part 10 is above 2.
+            File.Copy(typeof(Setup_DigitDoTests).Assembly.Location, Setup_DigitDo.pathAppExeÇ, true);
             SetStatic("setToCloseÇ", false);
-            Assert.Empty(Answer(DialogResult.Cancel, Start));
+            Assert.Equal(asked, Answer(DialogResult.OK, Start));
+            form.Dispose();
+
+            // The stand-in DigitDo that this setup carries is version 1.0, also older where the
+            // decimal separator is a comma.
+            File.WriteAllBytes(Setup_DigitDo.pathAppExeÇ, (byte[])AppResources.ResourceManager.GetObject("DigitDo"));
+            CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Empty(Answer(DialogResult.Cancel, Start));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
             Assert.False(form.IsDisposed);
         }
 
