@@ -659,12 +659,6 @@ namespace Setup_DigitDoNS
             return result;
         }//eofFx
 
-        private bool OKDouble(string strA)
-        {
-            double interestRate = 0d;
-            return Double.TryParse(strA, out interestRate);
-        }//eof fx
-
 
 
         #region LicPanel controls
