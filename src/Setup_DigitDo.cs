@@ -186,7 +186,6 @@ namespace Setup_DigitDoNS
         {
             try
             {
-                string pathDesktopFolder = System.Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                 //  Desktop\\
                 if (ckbxInstallDTShortcut.Checked)
                 {
@@ -324,7 +323,6 @@ namespace Setup_DigitDoNS
 
         void btnBack_Click(object sender, System.EventArgs e)
         {
-            string panelNm = this.tabControl1.SelectedTab.Name;
             // Navigation follows curPanelÇ, not the tab control, since the tabs are hidden and
             // never change.
             switch (curPanelÇ)
@@ -636,10 +634,9 @@ namespace Setup_DigitDoNS
 
                 fvi = System.Diagnostics.FileVersionInfo.GetVersionInfo(exePathA);
 
-                int majPart = fvi.ProductMajorPart;
                 // The version is compared part by part as major.minor.build, so 1.10 is newer
                 // than 1.2, and no culture's decimal separator is involved.
-                Version existingVersion = new Version(majPart, fvi.ProductMinorPart, fvi.ProductBuildPart);
+                Version existingVersion = new Version(fvi.ProductMajorPart, fvi.ProductMinorPart, fvi.ProductBuildPart);
                 if (DD_ProductVersionÇ < existingVersion)
                 {
                     string mesg = "The version of DigiDo that is currently installed on your computer" + nwln +
