@@ -64,13 +64,12 @@ namespace Setup_DigitDoNS {
 				if (resourceName.EndsWith(".exe")) {
 					// The resource name itself becomes the output path, so the file lands in the
 					// current working directory under its full dotted name.
-					string outDir = resourceName;
-					System.IO.FileInfo ut = new System.IO.FileInfo(outDir);
+					System.IO.FileInfo ut = new System.IO.FileInfo(resourceName);
 					using (FileStream oStrM = ut.Create())
 					using (Stream strem = assembly.GetManifestResourceStream(resourceName)) {
 						byte[] b = new byte[4096];
 						int count;
-						while ((count = strem.Read(b, 0, 4096)) > 0)
+						while ((count = strem.Read(b, 0, b.Length)) > 0)
 							oStrM.Write(b, 0, count);
 					}
 				}
