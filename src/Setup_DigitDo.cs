@@ -258,7 +258,7 @@ namespace Setup_DigitDoNS
                 {
                     using (FileStream fs = new FileStream(pathExeFileA, FileMode.Create))
                     {
-                        Byte[] fileArray = (Byte[])AppResources.ResourceManager.GetObject(resourceNameA);
+                        Byte[] fileArray = (Byte[])obj;
                         foreach (byte bt in fileArray)
                         {
                             fs.WriteByte(bt);
